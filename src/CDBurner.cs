@@ -27,7 +27,7 @@ namespace WindowsApplication34 {
 			int num = 0;
 			this.objBurner.HasRecordableDrive (ref num);
 			// Any nonzero count reported by the burner means a recordable drive is present.
-			this.bfHasRecorder = num > 0;
+			this.bfHasRecorder = num != 0;
 			string text = "???";
 			this.objBurner.GetRecorderDriveLetter (text, 4u);
 			this.sfRecorderDrive = text;
