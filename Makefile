@@ -1,6 +1,6 @@
 all:
 	mkdir -p bin
-	mcs -unsafe -r:System.Windows.Forms -out:bin/WindowsApplication34.exe src/*.cs stubs/*.cs
+	mcs -r:System.Windows.Forms -out:bin/WindowsApplication34.exe src/*.cs stubs/*.cs
 	cc -shared -fPIC -o bin/libshell32.so stubs/shell32.c
 
 test: all

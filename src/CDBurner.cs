@@ -28,9 +28,9 @@ namespace WindowsApplication34 {
 			this.objBurner.HasRecordableDrive (ref num);
 			// Any nonzero count reported by the burner means a recordable drive is present.
 			this.bfHasRecorder = num != 0;
-			string text = "???";
+			System.Text.StringBuilder text = new System.Text.StringBuilder ("???", 4);
 			this.objBurner.GetRecorderDriveLetter (text, 4u);
-			this.sfRecorderDrive = text;
+			this.sfRecorderDrive = text.ToString ();
 			CDBurner.SHGetFolderPath (IntPtr.Zero, CDBurner.CSIDL_CDBURN_AREA, IntPtr.Zero, 0u, this.sbfBurnArea);
 		}
 

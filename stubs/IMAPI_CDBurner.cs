@@ -1,22 +1,21 @@
 // Stand-in for the shell's COM CD burner and a recorder (see README).
 using System.IO;
+using System.Text;
 using static System.Environment;
 
 namespace IMAPI_CDBurner {
 	public interface ICDBurn {
-		void GetRecorderDriveLetter (string pszDrive, uint cch);
+		void GetRecorderDriveLetter (StringBuilder pszDrive, uint cch);
 		void Burn (uint hwnd);
 		void HasRecordableDrive (ref int pfHasRecorder);
 	}
 
 	public class CDBurnClass : ICDBurn {
-		public unsafe void GetRecorderDriveLetter (string pszDrive, uint cch)
+		public void GetRecorderDriveLetter (StringBuilder pszDrive, uint cch)
 		{
 			string drive = GetEnvironmentVariable ("CDBURN_DRIVE");
 			if (drive != null)
-				fixed (char* p = pszDrive)
-					for (int i = 0; i < cch; i++)
-						p[i] = i + 1 < cch && i < drive.Length ? drive[i] : '\0';
+				pszDrive.Clear ().Append (drive);
 		}
 
 		public void Burn (uint hwnd)
