@@ -24,10 +24,10 @@ namespace WindowsApplication34 {
 			// characters, so the capacity must stay at 260 or more.
 			this.sbfBurnArea = new System.Text.StringBuilder (1024);
 			this.objBurner = new IMAPI_CDBurner.CDBurnClass ();
-			int num = 0;
-			this.objBurner.HasRecordableDrive (ref num);
+			int count = 0;
+			this.objBurner.HasRecordableDrive (ref count);
 			// Any nonzero count reported by the burner means a recordable drive is present.
-			this.bfHasRecorder = num != 0;
+			this.bfHasRecorder = count != 0;
 			System.Text.StringBuilder text = new System.Text.StringBuilder ("???", 4);
 			this.objBurner.GetRecorderDriveLetter (text, 4u);
 			this.sfRecorderDrive = text.ToString ();
