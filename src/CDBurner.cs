@@ -28,9 +28,9 @@ namespace WindowsApplication34 {
 			this.objBurner.HasRecordableDrive (ref count);
 			// Any nonzero count reported by the burner means a recordable drive is present.
 			this.bfHasRecorder = count != 0;
-			System.Text.StringBuilder text = new System.Text.StringBuilder ("???", 4);
-			this.objBurner.GetRecorderDriveLetter (text, 4u);
-			this.sfRecorderDrive = text.ToString ();
+			System.Text.StringBuilder drive = new System.Text.StringBuilder ("???", 4);
+			this.objBurner.GetRecorderDriveLetter (drive, 4u);
+			this.sfRecorderDrive = drive.ToString ();
 			CDBurner.SHGetFolderPath (IntPtr.Zero, CDBurner.CSIDL_CDBURN_AREA, IntPtr.Zero, 0u, this.sbfBurnArea);
 		}
 
